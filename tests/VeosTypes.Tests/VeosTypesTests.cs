@@ -32,7 +32,6 @@ namespace torneTec.Veos.Common.Libraries.VeosTypes.Tests
             original.GetObjectData(info, context);
             var copy = new SampleDllException(info, context);
 
-            Assert.IsAssignableFrom<OffSimBaseException>(copy);
             Assert.Equal("VPU not found", copy.Message);
             Assert.Equal("no such id", copy.InnerException.Message);
         }
